@@ -19,6 +19,9 @@ namespace ZaltaVex
         {
             InitializeComponent();
 
+            gettingStartedMain.ShowWelcomeVideo += new GettingStartedMain.ShowWelcomeVideoHandler(OnShowWelcomeVideoHandler);
+            gettingStartedMain.ShowPlatformTourVideo += new GettingStartedMain.ShowPlatformTourVideoHandler(OnShowPlatformTourVideoHandler);
+
             // must be done here due the initialization of gettingStartedMain requires 
             this.Loaded += new RoutedEventHandler(StartControl_Loaded);
             
