@@ -9,8 +9,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Animation;
 
-using SampleWorkspacesHandler = ZaltaVex.SampleWorkspacesHandler;
-
 
 namespace ZaltaVex
 {

@@ -6,8 +6,6 @@
 using System.Windows;
 using System.Windows.Controls;
 
-using SampleWorkspacesHandler = ZaltaVex.SampleWorkspacesHandler;
-
 namespace ZaltaVex
 {
     public partial class Workspace : UserControl

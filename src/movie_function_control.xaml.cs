@@ -6,8 +6,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Animation;
 
-using SampleWorkspacesHandler = ZaltaVex.SampleWorkspacesHandler;
-
 namespace ZaltaVex
 {
     public partial class movie_function_control : UserControl
