@@ -153,16 +153,14 @@ namespace ZaltaVex
         /// <returns></returns>
         public static string ObtainTargetSampleWorkspaceName()
         {
-            // AssetName + WorkspaceName
+            // AssetName + WorkspaceType
             string baseName = AssetName + WorkspaceType;
             string targetWspaceName = string.Empty;
-
-            bool flag = false;
 
             // Counts from 1 upward, testing MyWork for baseName plus number plus .tsw each time;
             // the loop leaves only through the break at the first number with no file.
             int cont = 1;
-            while (!flag)
+            while (true)
             {
                 targetWspaceName = baseName + cont.ToString();
                 if (!File.Exists(Path.Combine(WorkspaceDestinationDir, targetWspaceName + ".tsw")))
