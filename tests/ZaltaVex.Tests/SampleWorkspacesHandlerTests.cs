@@ -2,7 +2,6 @@
  * Tests of the rule that names a copied sample workspace: the first numbered name not yet in
  * MyWork. WorkspaceType is not set here, since its setter starts a copy that needs WPF.
  */
-using System;
 using System.IO;
 using Xunit;
 
